@@ -9,7 +9,7 @@ namespace HandCode
 {
 	public class Helper
 	{
-		static HandCode.Helper.JsonHelper _JsonHelper;
+		static JsonHelper _JsonHelper;
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public static string GetString(int StringID)
